@@ -165,7 +165,8 @@ public class ReceiptToUlbBulkUploadTests
     [InlineData("GO-2", "16/03/2024", "12,00,000 Rs", "Row 3: Amount must be a number.")]
     [InlineData("GO-2", "2024-03-16", "2000", "Row 3: GO Date must be a date (dd/MM/yyyy).")]
     [InlineData("", "16/03/2024", "2000", "Row 3: GO No is missing.")]
-    public async Task Import_WithABadRow_NamesItAndSavesNothing(string goNo, string goDate, string amount, string message)
+    [InlineData("GO-2", 5000000.0, "2000", "Row 3: GO Date must be a date (dd/MM/yyyy).")]
+    public async Task Import_WithABadRow_NamesItAndSavesNothing(string goNo, object goDate, string amount, string message)
     {
         var browser = NewBrowser();
         string html = await SignIn(browser, "Asha");

@@ -95,7 +95,7 @@ namespace pmay_hfa
                             error = "GO No is missing";
                         else if (goDateValue is DateTime)
                             goDate = (DateTime)goDateValue;
-                        else if (goDateValue is double)
+                        else if (goDateValue is double && (double)goDateValue > -657435 && (double)goDateValue < 2958466)
                             goDate = DateTime.FromOADate((double)goDateValue);
                         else if (!DateTime.TryParseExact(Convert.ToString(goDateValue), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out goDate))
                             error = "GO Date must be a date (dd/MM/yyyy)";
